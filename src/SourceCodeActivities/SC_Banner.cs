@@ -1,0 +1,35 @@
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Widget;
+
+namespace AdSample.SourceCodeActivities
+{
+    /// <summary>
+    /// Sample-code screen for banners; its back button just finishes it.
+    /// </summary>
+    [Activity( Label = "SC_Banner",Theme= "@android:style/Theme.Light.NoTitleBar.Fullscreen", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait )]
+    public class SC_Banner : Activity
+    {
+        private ImageButton btnBack;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+
+            SetContentView(Resource.Layout.SourceCode_Banner);
+
+            InitButtons();
+        }
+
+
+        void InitButtons()
+        {
+            // This id must name an ImageButton in this layout, otherwise the Click hookup below
+            // throws.
+            btnBack = this.FindViewById<ImageButton>(2131230759);
+
+            btnBack.Click += (ad, @as) => {  this.Finish(); };
+        }
+    }//SC_Banner
+}//AdSample.SourceCodeActivities
