@@ -34,10 +34,10 @@ namespace AdSample
 
 
             // set the view from the layout resource
-            SetContentView(Resource.Layout.rewarded_view);
+            SetContentView(Resource.Layout.RewardedVideoLayout);
 
-            btnBack = this.FindViewById<ImageButton>(Resource.Id.back_button);
-            btnRewarded = this.FindViewById<ImageButton>(Resource.Id.rewarded);
+            btnBack = this.FindViewById<ImageButton>(Resource.Id.btnbackrewarded);
+            btnRewarded = this.FindViewById<ImageButton>(Resource.Id.btn_rewardedvideo);
 
             btnBack.Click += (ad, @as) => { BringMeBack();  };
             btnRewarded.Click += (ad, @as) => { DisplayToast(); };
@@ -80,7 +80,7 @@ namespace AdSample
 
         private void DisplayToast()
         {
-            Toast.MakeText(this, Resource.String.rewardMessage, ToastLength.Long).Show();
+            Toast.MakeText(this, Resource.String.RewardedVideo, ToastLength.Long).Show();
         }
     }//activity
 }//root namespace

@@ -17,7 +17,7 @@ namespace AdSample.SourceCodeActivities
         {
             base.OnCreate(savedInstanceState);
 
-            SetContentView(Resource.Layout.SourceCode_AdListener);
+            SetContentView(Resource.Layout.sc_adlistener);
 
             InitButtons();
         }

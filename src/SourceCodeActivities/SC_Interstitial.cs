@@ -18,7 +18,7 @@ namespace AdSample.SourceCodeActivities
         {
             base.OnCreate(savedInstanceState);
 
-            SetContentView(Resource.Layout.SourceCode_Interstitial);
+            SetContentView(Resource.Layout.sc_interstitial);
 
             InitButtons();
         }

@@ -19,7 +19,7 @@ namespace AdSample.SourceCodeActivities
         {
             base.OnCreate(savedInstanceState);
 
-            SetContentView(Resource.Layout.SourceCode_RewardedVideo);
+            SetContentView(Resource.Layout.sc_rewarded_video);
 
             InitButtons();
         }
