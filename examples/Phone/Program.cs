@@ -17,9 +17,9 @@ while (device.IsRunning && (line = Console.ReadLine()) != null)
         Console.WriteLine("commands: tap NAME, back");
         continue;
     }
-    else if (!device.Tap(line.Substring(4).Trim()))
+    else if (!device.Tap(line = line.Substring(4).Trim()))
     {
-        Console.WriteLine($"{line.Substring(4).Trim()} is not on the screen");
+        Console.WriteLine($"{line} is not on the screen");
         continue;
     }
     Console.WriteLine("--");
