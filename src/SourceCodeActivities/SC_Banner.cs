@@ -27,7 +27,7 @@ namespace AdSample.SourceCodeActivities
         {
             // This id must name an ImageButton in this layout, otherwise the Click hookup below
             // throws.
-            btnBack = this.FindViewById<ImageButton>(2131230759);
+            btnBack = this.FindViewById<ImageButton>(Resource.Id.btn_thanksbringmeback4);
 
             btnBack.Click += (ad, @as) => {  this.Finish(); };
         }
