@@ -61,7 +61,7 @@ namespace AdSample
         private void ButtonClickEvents()
         {
 			// INTERSTITIAL _ Example Page
-			btnShowInterstitial.Click += (ad, @as) =>
+			btnShowInterstitial.Click += (sender, e) =>
 			{
 				// Example and source-code pages are started without finishing this activity, so
 				// Back returns to the hub.
@@ -69,56 +69,56 @@ namespace AdSample
 			};
 
 			// INTERSTITIAL _ Source Code
-            btnShowInterstitialSourceCode.Click += (ad, @as) =>
+            btnShowInterstitialSourceCode.Click += (sender, e) =>
 			{
 				this.StartActivity(typeof(SourceCodeActivities.SC_Interstitial));
 			};
 
 			// BANNER _ Example Page
-			btnShowBanner.Click += (ad, @as) =>
+			btnShowBanner.Click += (sender, e) =>
 			{
 				this.StartActivity(typeof(ShowBANNER));
 			};
 
 			// BANNER _ Source Code
-			btnShowBannerSourceCode.Click += (ad, @as) =>
+			btnShowBannerSourceCode.Click += (sender, e) =>
 			{
 				this.StartActivity(typeof(SourceCodeActivities.SC_Banner));
 			};
 
 			// REWARDED VIDEO _ Example Page
-			btnShowRewardedVideo.Click += (ad, @as) =>
+			btnShowRewardedVideo.Click += (sender, e) =>
 			{
 				this.StartActivity(typeof(ShowRewardedVideo));
 			};
 
 			// REWARDED VIDEO _ Source Code
-			btnShowRewardedVideoSourceCode.Click += (ad, @as) =>
+			btnShowRewardedVideoSourceCode.Click += (sender, e) =>
 			{
 				this.StartActivity(typeof(SourceCodeActivities.SC_RewardedVideo));
 			};
 
 			// AD LISTENER _ Source Code
-			btnShowAdListenerSourceCode.Click += (ad, @as) =>
+			btnShowAdListenerSourceCode.Click += (sender, e) =>
 			{
 				this.StartActivity(typeof(SourceCodeActivities.SC_AdListener));
 			};
 
 			// Displays a Short LengthTOast
-			btnShowNuget.Click += (ad, @as) =>
+			btnShowNuget.Click += (sender, e) =>
 			{
 				// This only shows a hint text and opens no page or link.
 				Toast.MakeText(this, "Download: 'Xamarin.GooglePlaySerives.Ads'", Android.Widget.ToastLength.Short).Show();
 			};
 
-			btnBuyFull.Click += (ad, @as) =>
+			btnBuyFull.Click += (sender, e) =>
 			{
 				BuyDialogue();
 			};
 
 
 			// facebook
-			btnFacebook.Click += (ad, @as) =>
+			btnFacebook.Click += (sender, e) =>
 			{
 				Android.Net.Uri uri = Android.Net.Uri.Parse("https://www.facebook.com/exampledeveloper");
 				Intent intent = new Intent(Intent.ActionView, uri);
@@ -128,13 +128,13 @@ namespace AdSample
 			};
 
 			// TermsOfUseDialogue
-			btnTermsOfUse.Click += (ad, @as) =>
+			btnTermsOfUse.Click += (sender, e) =>
 			{
 				TermsOfUseDialogue();
 			};
 
 			// YouTube
-			btnYouTube.Click += (ad, @as) =>
+			btnYouTube.Click += (sender, e) =>
 			{
 				Android.Net.Uri uri = Android.Net.Uri.Parse("https://www.youtube.com/channel/EXAMPLE_CHANNEL_ID");
 				Intent intent = new Intent(Intent.ActionView, uri);
@@ -142,7 +142,7 @@ namespace AdSample
 			};
 
 			// play store
-			btnShowAppStore.Click += (ad, @as) =>
+			btnShowAppStore.Click += (sender, e) =>
 			{
 				// The hl=de query asks the store page for its German version.
 				Android.Net.Uri uri = Android.Net.Uri.Parse("https://play.google.com/store/apps/details?id=com.adsample.adsample&hl=de");

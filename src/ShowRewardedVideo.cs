@@ -39,8 +39,8 @@ namespace AdSample
             btnBack = this.FindViewById<ImageButton>(Resource.Id.btnbackrewarded);
             btnRewarded = this.FindViewById<ImageButton>(Resource.Id.btn_rewardedvideo);
 
-            btnBack.Click += (ad, @as) => { BringMeBack();  };
-            btnRewarded.Click += (ad, @as) => { DisplayToast(); };
+            btnBack.Click += (sender, e) => { BringMeBack();  };
+            btnRewarded.Click += (sender, e) => { DisplayToast(); };
 
             loadRewardedVideoAd();
         }//OnCreate

@@ -29,7 +29,7 @@ namespace AdSample.SourceCodeActivities
             // throws.
             btnBack = this.FindViewById<ImageButton>(Resource.Id.btn_thanksbringmeback4);
 
-            btnBack.Click += (ad, @as) => {  this.Finish(); };
+            btnBack.Click += (sender, e) => {  this.Finish(); };
         }
     }//SC_Banner
 }//AdSample.SourceCodeActivities

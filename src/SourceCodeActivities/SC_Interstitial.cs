@@ -30,7 +30,7 @@ namespace AdSample.SourceCodeActivities
             // throws.
             btnBack = this.FindViewById<ImageButton>(Resource.Id.btn_thanksbringmeback2);
 
-            btnBack.Click += (ad, @as) => { this.Finish(); };
+            btnBack.Click += (sender, e) => { this.Finish(); };
         }
     }//SC_Interstitial
 }//AdSample.SourceCodeActivities

@@ -31,7 +31,7 @@ namespace AdSample.SourceCodeActivities
             // throws.
             btnBack = this.FindViewById<ImageButton>(Resource.Id.btn_thanksbringmeback3);
 
-            btnBack.Click += (ad, @as) => { this.Finish(); };
+            btnBack.Click += (sender, e) => { this.Finish(); };
         }
     }//SC_RewardedVideo
 }//AdSample.SourceCodeActivities
