@@ -47,8 +47,7 @@ namespace AdSample
 		{
 			// Initialize is called again on every visit, with this page's unit id.
 			MobileAds.Initialize(this, bannerCode);
-			var ad = new AdRequest.Builder().Build();
-			this.adView.LoadAd(ad);
+			this.adView.LoadAd(new AdRequest.Builder().Build());
 		}
 
 		private void GoToPage2()

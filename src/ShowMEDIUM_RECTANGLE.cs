@@ -47,8 +47,7 @@ namespace AdSample
 		private void DisplayBanner()
 		{
 			MobileAds.Initialize(this, bannerCode);
-			var ad = new AdRequest.Builder().Build();
-			this.adView.LoadAd(ad);
+			this.adView.LoadAd(new AdRequest.Builder().Build());
 		}
 
 		private void GoToPage2()
