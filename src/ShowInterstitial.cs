@@ -48,7 +48,7 @@ namespace AdSample
         /// </summary>
 		public void LoadInterstitial()
 		{
-			InterstitialAd FinalAd = AdWrapper.ConstructFullPageAdd(this, interstitialCode);
+			InterstitialAd FinalAd = AdWrapper.ConstructFullPageAd(this, interstitialCode);
 
 			// Gets an Instance of adlistener
 			var listener = new adlistener();

@@ -49,7 +49,7 @@ namespace AdSample
         protected string rewardedVideoString = "ca-app-pub-0000000000000000/0000000000";
         void loadRewardedVideoAd()
         {
-            InterstitialAd FinalAd = AdWrapper.ConstructFullPageAdd(this, rewardedVideoString);
+            InterstitialAd FinalAd = AdWrapper.ConstructFullPageAd(this, rewardedVideoString);
 
             //create a listener for the full screen ad
             admobDemo.adlistener AdListener = new admobDemo.adlistener();

@@ -13,25 +13,23 @@ namespace AdSample.Ads
         /// <summary>
         /// Only creates the ad and sets its unit id; nothing is requested until CustomBuild runs.
         /// </summary>
-        static public InterstitialAd ConstructFullPageAdd(Context con, string UnitID)
+        static public InterstitialAd ConstructFullPageAd(Context con, string UnitID)
         {
-            InterstitialAd AdView = new InterstitialAd(con);
+            InterstitialAd interstitialAd = new InterstitialAd(con);
 
-            AdView.AdUnitId = UnitID;
+            interstitialAd.AdUnitId = UnitID;
 
-            return AdView;
+            return interstitialAd;
         }
 
         /// <summary>
         /// Sends a request with no extra options and returns the same ad so calls can chain.
         /// </summary>
-        static public InterstitialAd CustomBuild(this InterstitialAd AdView)
+        static public InterstitialAd CustomBuild(this InterstitialAd interstitialAd)
         {
-            AdRequest.Builder AdBuilder = new AdRequest.Builder();
+            interstitialAd.LoadAd(new AdRequest.Builder().Build());
 
-            AdView.LoadAd(AdBuilder.Build());
-
-            return AdView;
+            return interstitialAd;
         }
 
 
