@@ -52,11 +52,11 @@ namespace AdSample
             InterstitialAd FinalAd = AdWrapper.ConstructFullPageAd(this, rewardedVideoString);
 
             //create a listener for the full screen ad
-            admobDemo.adlistener AdListener = new admobDemo.adlistener();
+            admobDemo.adlistener listener = new admobDemo.adlistener();
 
             // Shows the ad from the load callback; IsLoaded keeps Show from being called on an ad
             // that is not ready.
-            AdListener.AdLoaded += () =>
+            listener.AdLoaded += () =>
             {
                 if (FinalAd.IsLoaded)
                 {
@@ -66,7 +66,7 @@ namespace AdSample
 
             // Must be set before CustomBuild starts the load, or the load callback has no handler
             // to reach.
-            FinalAd.AdListener = AdListener;
+            FinalAd.AdListener = listener;
 
             //actually start the ad full screen interstitial ad
             FinalAd.CustomBuild();
