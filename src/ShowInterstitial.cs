@@ -3,7 +3,6 @@ using Android.App;
 using Android.OS;
 using Android.Widget;
 using Android.Gms.Ads;
-using static Android.Content.PM.ScreenOrientation;
 using AdSample.admobDemo;
 using AdSample.Ads;
 
